@@ -442,6 +442,7 @@ namespace ControlsTest
             // 
             // comboBoxCulture
             // 
+            this.comboBoxCulture.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxCulture.FormattingEnabled = true;
             resources.ApplyResources(this.comboBoxCulture, "comboBoxCulture");
             this.comboBoxCulture.Name = "comboBoxCulture";

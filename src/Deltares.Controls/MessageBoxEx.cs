@@ -139,17 +139,25 @@ namespace Deltares.Controls
                     allButtons[resultButtons.Length] = help;
                 }
 
-                int buttonsWidth = allButtons.Length * (75 + 6) - 6;
+                // The buttons grow to fit their captions in the box's font.
+                int buttonsWidth = -6, buttonHeight = 0;
+                foreach (Button button in allButtons)
+                {
+                    button.AutoSize = true;
+                    button.MinimumSize = new Size(75, 23);
+                    form.Controls.Add(button);
+                    buttonsWidth += button.Width + 6;
+                    buttonHeight = Math.Max(buttonHeight, button.Height);
+                }
                 int captionWidth = TextRenderer.MeasureText(caption, SystemFonts.CaptionFont).Width + 60;
                 int width = Math.Max(Math.Max(right, buttonsWidth + Spacing), captionWidth) + Spacing;
                 int bx = width - Spacing - buttonsWidth;
                 foreach (Button button in allButtons)
                 {
-                    button.Bounds = new Rectangle(bx, y, 75, 23);
-                    form.Controls.Add(button);
-                    bx += 75 + 6;
+                    button.Location = new Point(bx, y);
+                    bx += button.Width + 6;
                 }
-                form.ClientSize = new Size(width, y + 23 + Spacing);
+                form.ClientSize = new Size(width, y + buttonHeight + Spacing);
                 if (progressBar != null)
                     progressBar.Width = width - 2 * Spacing;
 
