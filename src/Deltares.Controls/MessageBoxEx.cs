@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
 using System.Resources;
@@ -121,7 +122,7 @@ namespace Deltares.Controls
                 }
 
                 Button[] resultButtons = CreateButtons(buttons);
-                Button[] allButtons = resultButtons;
+                List<Button> allButtons = new List<Button>(resultButtons);
                 if (displayHelpButton)
                 {
                     Button help = new Button { Text = Strings.GetString("Help") };
@@ -134,9 +135,7 @@ namespace Deltares.Controls
                         else
                             Help.ShowHelp(form, helpFilePath, keyword);
                     };
-                    allButtons = new Button[resultButtons.Length + 1];
-                    resultButtons.CopyTo(allButtons, 0);
-                    allButtons[resultButtons.Length] = help;
+                    allButtons.Add(help);
                 }
 
                 // The buttons grow to fit their captions in the box's font.
