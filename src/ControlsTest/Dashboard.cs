@@ -20,7 +20,7 @@ namespace ControlsTest
                 comboBoxCulture.Items.Add(cultureInfo.Name);
             }
             // Preselects the thread's current UI culture. If that culture is not in the list,
-            // nothing is selected.
+            // nothing is selected and that culture stays while a box or window is shown.
             foreach (object culture in comboBoxCulture.Items)
             {
                 string currentCulture = (string)culture;
@@ -197,7 +197,7 @@ namespace ControlsTest
 
             // The chosen UI culture applies only while the box is shown. The previous culture is
             // restored after the result is reported.
-            CultureInfo saveCulture = setCulture(comboBoxCulture.SelectedItem.ToString());
+            CultureInfo saveCulture = setCulture(comboBoxCulture.SelectedItem?.ToString());
 
             if (radioButtonHelpNone.Checked)
             {
@@ -288,10 +288,10 @@ namespace ControlsTest
             Console.WriteLine(Thread.CurrentThread.CurrentUICulture.Name);
             // The culture is switched before the window is created, so the test window is built
             // under the chosen culture.
-            CultureInfo saveCulture = setCulture(comboBoxCulture.SelectedItem.ToString());
+            CultureInfo saveCulture = setCulture(comboBoxCulture.SelectedItem?.ToString());
             Console.WriteLine(Thread.CurrentThread.CurrentUICulture.Name);
-            Form form = new TestProgressBarEx();
-            form.ShowDialog();
+            using (Form form = new TestProgressBarEx())
+                form.ShowDialog();
             setCulture(saveCulture);
         }
 
@@ -303,8 +303,9 @@ namespace ControlsTest
         {
             CultureInfo saveCulture = Thread.CurrentThread.CurrentUICulture;
             // Throws if the name is not a known culture. Names here come from GetCultures, so they
-            // are known.
-            Thread.CurrentThread.CurrentUICulture = new CultureInfo(newCulture);
+            // are known. Without a name the current culture stays.
+            if (newCulture != null)
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo(newCulture);
             return saveCulture;
         }
 
