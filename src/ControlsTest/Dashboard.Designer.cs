@@ -1,4 +1,3 @@
-using ControlsTest.Properties;
 namespace ControlsTest
 {
     partial class Dashboard
