@@ -23,8 +23,7 @@ namespace ControlsTest
             // nothing is selected and that culture stays while a box or window is shown.
             foreach (object culture in comboBoxCulture.Items)
             {
-                string currentCulture = (string)culture;
-                if (currentCulture.Equals(Thread.CurrentThread.CurrentUICulture.Name))
+                if (culture.Equals(Thread.CurrentThread.CurrentUICulture.Name))
                     comboBoxCulture.SelectedItem = culture;
             } 
         }
